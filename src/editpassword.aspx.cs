@@ -89,4 +89,10 @@ public partial class passwords_Shared_editpassword : System.Web.UI.Page, System.
 		AnalyseOTPUri(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Session["OTPUri"]),true);
 	}
 
+	protected void OTPUri_TextChanged(object sender, EventArgs e)
+	{
+		Session["OTPUri"] = OTPUri.Text;
+		AnalyseOTPUri(OTPUri.Text, false);
+	}
+
 }

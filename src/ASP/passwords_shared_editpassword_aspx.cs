@@ -2,7 +2,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -15,6 +14,655 @@ namespace ASP {
     
     
     public partial class passwords_shared_editpassword_aspx : global::passwords_Shared_editpassword {
+        
+        /// <summary>
+        /// Sets the page's path in the application, against which its ~/ links resolve.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public passwords_shared_editpassword_aspx() {
+            this.AppRelativeVirtualPath = "~/passwords/Shared/editpassword.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"<!DOCTYPE html>
+
+<html xmlns=""http://www.w3.org/1999/xhtml"">
+");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Edit Password"));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.HtmlControls.HtmlTitle __ctrl1;
+            __ctrl1 = this.__BuildControl__control3();
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control4() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+<body>
+    ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The ScriptManager that Timer1 needs. It stands first in the form.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens the main content div, which the first literal of the footer closes.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control194() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+    <div id=""mainContent"" class=""mainContent"">
+        ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens the two divs that the last literal of MainPanel closes, then the header div.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control195() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+        <div style=""padding: 10px;"">
+            <div style=""width: 100%;"">
+                <div class=""pageHeader"" style=""padding-bottom: 10px;"">
+                    ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlImage2() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            
+            this.Image2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Image2";
+            @__ctrl.ImageUrl = "~/images/edit-password-32.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control196() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"&nbsp;");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlTitleLabel() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            
+            this.TitleLabel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "TitleLabel";
+            @__ctrl.Text = "Edit Password";
+            @__ctrl.Font.Bold = true;
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Closes the header div.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control197() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                </div>
+                ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Writes the script of the code block: initialiseProgressBar counts the period of the one-time
+        /// code down on the bar beside it.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__RenderRadCodeBlock2(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
+            @__w.Write(@"
+                <script type=""text/javascript"">
+                    // The bar shows the part of the period that is left. startAt seconds of the
+                    // period are used already; the bar starts over at each new period, and a
+                    // second call restarts it.
+                    var otpProgressTimer;
+                    function initialiseProgressBar(startAt, period) {
+                        var used = parseInt(startAt, 10);
+                        var total = parseInt(period, 10);
+                        var bar = document.getElementById(""OTPProgressBar"");
+                        function draw() {
+                            bar.style.width = (100 * (total - used) / total) + ""%"";
+                        }
+                        clearInterval(otpProgressTimer);
+                        draw();
+                        otpProgressTimer = setInterval(function () {
+                            used = (used + 1) % total;
+                            draw();
+                        }, 1000);
+                    }
+                </script>
+                ");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadCodeBlock __BuildControlRadCodeBlock2() {
+            Telerik.Web.UI.RadCodeBlock @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadCodeBlock();
+            
+            this.RadCodeBlock2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "RadCodeBlock2";
+            @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__RenderRadCodeBlock2));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control198() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control199() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control200() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                    ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The tabs, in the order of the page views that they select.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control201(Telerik.Web.UI.RadTabCollection @__ctrl) {
+            string[] texts = new string[] {"Password Details", "Notes", "Security", "AD Actions", "Password Reset Options", "Validation Schedule", "Browser Form Fields"};
+            foreach (string text in texts) {
+                Telerik.Web.UI.RadTab tab = new Telerik.Web.UI.RadTab();
+                tab.Text = text;
+                @__ctrl.Add(tab);
+            }
+        }
+        
+        /// <summary>
+        /// The tab strip. A click on a tab selects the page view of the same index in RadMultiPage1.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1() {
+            Telerik.Web.UI.RadTabStrip @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTabStrip();
+            
+            this.RadTabStrip1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "RadTabStrip1";
+            ((Telerik.Web.UI.RadWebControl)(@__ctrl)).Skin = "Metro";
+            @__ctrl.MultiPageID = "RadMultiPage1";
+            @__ctrl.SelectedIndex = 0;
+            this.__BuildControl__control201(@__ctrl.Tabs);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control209() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                    ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control210() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+        <!-- Beginning of Password Details Tab -->
+        ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens the Password Details table, with the row for the otpauth link.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control211() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+            <div style=""padding: 10px; float: left;"">
+                <table cellpadding=""0"" cellspacing=""0"" border=""0"">
+                    <tr>
+                    <td style=""width: 150px; height: 28px;"">One-Time Password Link:</td>
+                    <td>");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The otpauth link. A changed link posts back, and the code-behind reads it.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOTPUri() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            
+            this.OTPUri = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "OTPUri";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(410D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.TextChanged += new System.EventHandler(this.OTPUri_TextChanged);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control212() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"</td>
+                    </tr>
+                    <tr>
+                    <td style=""height: 28px;"">One-Time Password:</td>
+                    <td>");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The one-time code of the link.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlOTPPassword() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            
+            this.OTPPassword = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "OTPPassword";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The bar beside the code, which initialiseProgressBar counts down, then the issuer's row.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control213() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                        <div style=""width: 200px; height: 6px; background-color: #dddddd;"">
+                            <div id=""OTPProgressBar"" style=""width: 100%; height: 6px; background-color: #3c8dbc;""></div>
+                        </div>
+                    </td>
+                    </tr>
+                    <tr>
+                    <td style=""height: 28px;"">Issuer:</td>
+                    <td>");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlOTPIssuer() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            
+            this.OTPIssuer = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "OTPIssuer";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Closes the Password Details table.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control214() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"</td>
+                    </tr>
+                </table>
+            </div>
+            ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Refreshes the code. It stays disabled until a link is read.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.Timer __BuildControlTimer1() {
+            System.Web.UI.Timer @__ctrl;
+            @__ctrl = new System.Web.UI.Timer();
+            
+            this.Timer1 = @__ctrl;
+            @__ctrl.ID = "Timer1";
+            @__ctrl.Enabled = false;
+            @__ctrl.Tick += new System.EventHandler<System.EventArgs>(this.Timer1_Tick);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the Password Details page view, the first RadPageView in the multi-page.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlPasswordDetailsPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            
+            this.PasswordDetailsPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "PasswordDetailsPage";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control211();
+            @__parser.AddParsedSubObject(__ctrl1);
+            
+            System.Web.UI.WebControls.TextBox __ctrl2;
+            __ctrl2 = this.__BuildControlOTPUri();
+            @__parser.AddParsedSubObject(__ctrl2);
+            
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control212();
+            @__parser.AddParsedSubObject(__ctrl3);
+            
+            System.Web.UI.WebControls.Label __ctrl4;
+            __ctrl4 = this.__BuildControlOTPPassword();
+            @__parser.AddParsedSubObject(__ctrl4);
+            
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control213();
+            @__parser.AddParsedSubObject(__ctrl5);
+            
+            System.Web.UI.WebControls.Label __ctrl6;
+            __ctrl6 = this.__BuildControlOTPIssuer();
+            @__parser.AddParsedSubObject(__ctrl6);
+            
+            System.Web.UI.LiteralControl __ctrl7;
+            __ctrl7 = this.__BuildControl__control214();
+            @__parser.AddParsedSubObject(__ctrl7);
+            
+            System.Web.UI.Timer __ctrl8;
+            __ctrl8 = this.__BuildControlTimer1();
+            @__parser.AddParsedSubObject(__ctrl8);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control593() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+
+        <!-- End of Password Details Tab -->  
+
+        <!-- Beginning of Notes Tab -->
+        ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The Notes page view, the second. The first commit holds none of its content.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlNotesPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            
+            this.NotesPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "NotesPage";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control602() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+
+        <!-- End of Notes Tab -->  
+
+        <!-- Beginning of Security Tab -->
+        ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The Security page view, the third. The first commit holds none of its content.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlSecurityPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            
+            this.SecurityPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "SecurityPage";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control650() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+
+        <!-- End of Security Tab -->  
+
+        <!-- Beginning of AD Actions Tab -->
+        ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The AD Actions page view, the fourth. The first commit holds none of its content.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlADActionsTab() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            
+            this.ADActionsTab = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ADActionsTab";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control656() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+
+        <!-- End of AD Actions Tab -->  
+
+        <!-- Beginning of Password Reset Options Tab -->
+        ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The Password Reset Options page view, the fifth. The first commit holds none of its
+        /// content.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlPasswordResetOptionsTab() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            
+            this.PasswordResetOptionsTab = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "PasswordResetOptionsTab";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control757() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+
+        <!-- End of Password Reset Options Tab -->  
+
+        <!-- Beginning of Validation Schedule Tab -->
+        ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens the outer div, the fieldset and the inner div of the validation tab.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control758() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+            <div style=""padding: 10px; float: left;"">
+                <fieldset>
+                    <legend>Validation Schedule</legend>
+                   <div style=""padding: 10px;"">
+                    ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control759() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                            <div style=""height: 28px;"">
+                                Validation Script:&nbsp;");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The script that validates the password.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlValidationScripts() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            
+            this.ValidationScripts = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ValidationScripts";
+            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control762() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                            </div>
+                            <div style=""height: 28px;"">
+                                ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlValidatewithPrivAccount() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            
+            this.ValidatewithPrivAccount = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ValidatewithPrivAccount";
+            @__ctrl.Text = "Validate with Privileged Account";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens the div of the hour selector.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control763() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                            </div>
+                            <div style=""float: left;"">
+                                Validate daily at:&nbsp;");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The hours 00 to 23.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control764(Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            for (int i = 0; i < 24; i++) {
+                @__ctrl.Add(new Telerik.Web.UI.RadComboBoxItem(i.ToString("00"), i.ToString("00")));
+            }
+        }
+        
+        /// <summary>
+        /// The hour selector of the validation schedule.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlVal_HourRadComboBox() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            
+            this.Val_HourRadComboBox = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Val_HourRadComboBox";
+            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(45D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control764(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Closes the hour's div and opens the minute's, which the literal after the minute box closes.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control789() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                                &nbsp;Hour
+                            </div>
+                            <div style=""float: left; padding-left: 10px;"">
+                                ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The minutes 00 to 59.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control790(Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            for (int i = 0; i < 60; i++) {
+                @__ctrl.Add(new Telerik.Web.UI.RadComboBoxItem(i.ToString("00"), i.ToString("00")));
+            }
+        }
         
         /// <summary>
         /// Builds the minute selector of the validation schedule. The box is 45 px wide but its
@@ -1450,6 +2098,107 @@ namespace ASP {
                 18,
                 true});
             return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Closes the popupFooter div.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control868() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+         </div>
+    ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The form: the ScriptManager, the main content with MainPanel, then the footer.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.ScriptManager __ctrl1;
+            __ctrl1 = this.__BuildControlScriptManager1();
+            @__parser.AddParsedSubObject(__ctrl1);
+            
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control194();
+            @__parser.AddParsedSubObject(__ctrl2);
+            
+            Telerik.Web.UI.RadAjaxPanel __ctrl3;
+            __ctrl3 = this.__BuildControlMainPanel();
+            @__parser.AddParsedSubObject(__ctrl3);
+            
+            System.Web.UI.LiteralControl __ctrl4;
+            __ctrl4 = this.__BuildControl__control863();
+            @__parser.AddParsedSubObject(__ctrl4);
+            
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl5;
+            __ctrl5 = this.__BuildControlResetNotification();
+            @__parser.AddParsedSubObject(__ctrl5);
+            
+            System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control866();
+            @__parser.AddParsedSubObject(__ctrl6);
+            
+            System.Web.UI.LiteralControl __ctrl7;
+            __ctrl7 = this.__BuildControl__control867();
+            @__parser.AddParsedSubObject(__ctrl7);
+            
+            System.Web.UI.LiteralControl __ctrl8;
+            __ctrl8 = this.__BuildControl__control868();
+            @__parser.AddParsedSubObject(__ctrl8);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control869() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+</body>
+</html>
+");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(passwords_shared_editpassword_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control1();
+            @__parser.AddParsedSubObject(__ctrl1);
+            
+            System.Web.UI.HtmlControls.HtmlHead __ctrl2;
+            __ctrl2 = this.__BuildControl__control2();
+            @__parser.AddParsedSubObject(__ctrl2);
+            
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control4();
+            @__parser.AddParsedSubObject(__ctrl3);
+            
+            System.Web.UI.HtmlControls.HtmlForm __ctrl4;
+            __ctrl4 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(__ctrl4);
+            
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control869();
+            @__parser.AddParsedSubObject(__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        // Feeds Visual Studio's page inspector, which no host here loads, so it does nothing.
+        private void __PageInspector_SetTraceData(object[] parameters) {
         }
     }
 }
