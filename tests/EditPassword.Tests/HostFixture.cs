@@ -34,7 +34,7 @@ namespace EditPassword.Tests
                         if (client.GetAsync(PageSession.Url).Result.StatusCode == HttpStatusCode.OK)
                             return;
                     }
-                    catch (AggregateException) when (DateTime.Now < until && !host.HasExited)
+                    catch (AggregateException)
                     {
                     }
                     if (DateTime.Now >= until || host.HasExited)
