@@ -20,6 +20,7 @@ public partial class passwords_Shared_editpassword : System.Web.UI.Page, System.
 		string OTPTimeStep = "30";
 		string OTPIssuer1 = "";
 		string OTPSecret = "";
+		OtpNet.OtpHashMode OTPHashMode = OtpNet.OtpHashMode.Sha1;
 		// Parse the URL
 		match = System.Text.RegularExpressions.Regex.Match(QROutput, "otpauth://([^/]+)/([^?]+)\\?(.*)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
@@ -41,6 +42,12 @@ public partial class passwords_Shared_editpassword : System.Web.UI.Page, System.
 				OTPDigits =Qscoll["digits"];
 			}
 
+			if (string.Equals(Qscoll["algorithm"], "SHA256", StringComparison.OrdinalIgnoreCase)) {
+				OTPHashMode = OtpNet.OtpHashMode.Sha256;
+			}else if (string.Equals(Qscoll["algorithm"], "SHA512", StringComparison.OrdinalIgnoreCase)) {
+				OTPHashMode = OtpNet.OtpHashMode.Sha512;
+			}
+
 			if (!string.IsNullOrEmpty(Qscoll["issuer"])) {
 				OTPIssuer1 = Qscoll["issuer"];
 			}else {
@@ -53,7 +60,7 @@ public partial class passwords_Shared_editpassword : System.Web.UI.Page, System.
 			Session["TOTPTimeStep"] = OTPTimeStep;
 
 			byte[] secretKeyBytes = OtpNet.Base32Encoding.ToBytes(OTPSecret);
-			OtpNet.Totp TOTP1 = new OtpNet.Totp(secretKeyBytes, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(OTPTimeStep), OtpNet.OtpHashMode.Sha1, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(OTPDigits), null);
+			OtpNet.Totp TOTP1 = new OtpNet.Totp(secretKeyBytes, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(OTPTimeStep), OTPHashMode, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(OTPDigits), null);
 			var result = TOTP1.ComputeTotp(DateTime.UtcNow);
 			OTPPassword.Text = result.ToString();
 			OTPIssuer.Text = OTPIssuer1;

@@ -32,9 +32,9 @@ namespace EditPassword.Tests
         }
 
         // Posts back and checks the code against the secret's code at the request's start or end.
-        private static void PostAndCheckCode(PageSession page, int period, int digits, string eventTarget, string link)
+        private static void PostAndCheckCode(PageSession page, int period, int digits, string eventTarget, string link, OtpHashMode mode = OtpHashMode.Sha1)
         {
-            var totp = new Totp(Base32Encoding.ToBytes(Secret), period, OtpHashMode.Sha1, digits);
+            var totp = new Totp(Base32Encoding.ToBytes(Secret), period, mode, digits);
             string before = totp.ComputeTotp(DateTime.UtcNow);
             page.PostBack(eventTarget, "", ("OTPUri", link));
             Assert.Contains(Code(page), new[] { before, totp.ComputeTotp(DateTime.UtcNow) });
@@ -82,10 +82,10 @@ namespace EditPassword.Tests
         }
 
         [Fact]
-        public void DigitsAndPeriodOfTheLinkAreHonoured()
+        public void DigitsPeriodAndAlgorithmOfTheLinkAreHonoured()
         {
             var page = new PageSession();
-            PostAndCheckCode(page, 60, 8, "OTPUri", Link + "&digits=8&period=60");
+            PostAndCheckCode(page, 60, 8, "OTPUri", Link + "&digits=8&period=60&algorithm=SHA512", OtpHashMode.Sha512);
             Assert.Equal(8, Code(page).Length);
             AssertTimerLinedUp(page, 60, int.Parse(StartAt(page, 60)));
         }
