@@ -61,8 +61,7 @@ public partial class passwords_Shared_editpassword : System.Web.UI.Page, System.
 
 			byte[] secretKeyBytes = OtpNet.Base32Encoding.ToBytes(OTPSecret);
 			OtpNet.Totp TOTP1 = new OtpNet.Totp(secretKeyBytes, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(OTPTimeStep), OTPHashMode, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(OTPDigits), null);
-			var result = TOTP1.ComputeTotp(DateTime.UtcNow);
-			OTPPassword.Text = result.ToString();
+			OTPPassword.Text = TOTP1.ComputeTotp(DateTime.UtcNow);
 			OTPIssuer.Text = OTPIssuer1;
 
 			int TimeToUpdate = TOTP1.RemainingSeconds();
@@ -80,7 +79,7 @@ public partial class passwords_Shared_editpassword : System.Web.UI.Page, System.
 			// Timer ticks only update the code. The countdown bar starts once, on the first read.
 			if (!FromTimerTick) {
 				string progReset = "initialiseProgressBar('" + System.Convert.ToInt32(Session["TOTPStartAt"]) + "', '" + OTPTimeStep + "');";
-				ScriptManager.RegisterStartupScript(this, this.GetType(), "initProgressBar", progReset.ToString(), true);
+				ScriptManager.RegisterStartupScript(this, this.GetType(), "initProgressBar", progReset, true);
 			}
 		}
 
